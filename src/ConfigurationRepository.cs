@@ -30,7 +30,7 @@ namespace EVVEVAN.Redesign.Configuration.Repository
                 // disposal.
                 return (from navigation in context.Navigations.Include("Application")
                                        where navigation.Application.name.ToLower() == applicationName.ToLower()                                      
-                                       select navigation).AsEnumerable().Select(navigation => MapEntityToNavigationItem(navigation)).ToList<NavigationItem>();
+                                       select navigation).AsEnumerable().Select(navigation => MapEntityToNavigationItem(navigation)).ToList();
             }
              
         }
@@ -45,16 +45,14 @@ namespace EVVEVAN.Redesign.Configuration.Repository
 
             // Example: Order null becomes 0 and IsVisible null becomes true; stored values pass
             // through unchanged.
-            var navigationItem = new NavigationItem()
+            return new NavigationItem()
             {
                 DisplayName = navigation.DiplayName,
                 Path = navigation.Path,
                 Pattern = navigation.Pattern,
-                Order = navigation.Order.HasValue ? navigation.Order.GetValueOrDefault() : 0,
-                IsVisible = navigation.IsVisible.HasValue ? navigation.IsVisible.GetValueOrDefault() : true
+                Order = navigation.Order ?? 0,
+                IsVisible = navigation.IsVisible ?? true
             };
-
-            return navigationItem;
         }
 
         /// <summary>
@@ -67,7 +65,7 @@ namespace EVVEVAN.Redesign.Configuration.Repository
             {
                 return (from fullWidthUrl in context.FullWidthUrls.Include("Application")
                         where fullWidthUrl.Application.name.ToLower() == applicationName.ToLower()
-                        select fullWidthUrl).AsEnumerable().Select(url => MapEntityToFullWidthEntity(url)).ToList<FullWidthEntity>();
+                        select fullWidthUrl).AsEnumerable().Select(url => MapEntityToFullWidthEntity(url)).ToList();
             }
         }
 
@@ -94,7 +92,7 @@ namespace EVVEVAN.Redesign.Configuration.Repository
         {
             using (var context = new Dr_Redesign_ConfigurationEntities())
             {
-                return context.ComponentFilters.AsEnumerable().Select(filter => MapEntityToCodeComponentFilterEntity(filter)).ToList<CodeComponentFilterEntity>();
+                return context.ComponentFilters.AsEnumerable().Select(filter => MapEntityToCodeComponentFilterEntity(filter)).ToList();
             }
         }
 
